@@ -24,6 +24,10 @@ namespace Com.Dravavex.Featuresrequest {
 		internal ActionType () {}
 	}
 
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dravavex.featuresrequest']/interface[@name='ActionType']"
+	[Register ("com/dravavex/featuresrequest/ActionType", "", "Com.Dravavex.Featuresrequest.IActionTypeInvoker")]
+	public partial interface IActionType : global::Java.Lang.Annotation.IAnnotation {
+	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dravavex.featuresrequest']/interface[@name='ActionType']"
 	[Register ("com/dravavex/featuresrequest/ActionType", DoNotGenerateAcw=true)]
