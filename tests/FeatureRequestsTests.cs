@@ -2,8 +2,10 @@ using System;
 using System.IO;
 using Android.App;
 using Android.Runtime;
+using Android.Views;
 using Com.Dravavex.Featuresrequest;
 using Com.Dravavex.Featuresrequest.Cache;
+using Com.Dravavex.Featuresrequest.UI.Custom;
 using Com.Dravavex.Library;
 using Xunit;
 
@@ -95,5 +97,60 @@ public class FeatureRequestsTests {
 		Assert.Contains ("completedFeaturesCount=12", extras);
 		Assert.Contains ("hasNextPage=false", extras);
 		Assert.True (File.Exists (folder + FeatureRequestCacheManager.FeaturesRequestDiskCacheFileName));
+	}
+
+	static string Ripple (IbFrRippleView view, bool centred)
+	{
+		view.Layout (0, 0, 200, 100);
+		view.RippleDuration = 100;
+		view.FrameRate = 20;
+		view.RippleColor = 0x336699;
+		view.RippleAlpha = 80;
+		view.RipplePadding = 10;
+		view.SetCentered (new Java.Lang.Boolean (centred));
+		Shown ();
+		view.A (MotionEvent.Obtain (0, 0, 0, 30, 20, 0));
+		return Shown ();
+	}
+
+	[Fact]
+	public void ARippleGrowsFromTheTouchPointInFramesToFillTheView ()
+	{
+		Assert.Equal (
+			"circle centre (30.0, 20.0) radius 35.6 colour #336699 alpha 80\n" +
+			"circle centre (30.0, 20.0) radius 71.2 colour #336699 alpha 80\n" +
+			"circle centre (30.0, 20.0) radius 106.7 colour #336699 alpha 80\n" +
+			"circle centre (30.0, 20.0) radius 142.3 colour #336699 alpha 80\n" +
+			"circle centre (30.0, 20.0) radius 177.9 colour #336699 alpha 80\n",
+			Ripple (new IbFrRippleView (Application.Context), false));
+	}
+
+	[Fact]
+	public void ACentredRippleGrowsFromTheViewsCentre ()
+	{
+		var frames = Ripple (new IbFrRippleView (Application.Context, null), true).Split ('\n', StringSplitOptions.RemoveEmptyEntries);
+		Assert.Equal (5, frames.Length);
+		Assert.All (frames, f => Assert.StartsWith ("circle centre (100.0, 50.0)", f));
+		Assert.EndsWith ("radius 101.8 colour #336699 alpha 80", frames [4]);
+	}
+
+	[Fact]
+	public void AZoomingRippleScalesTheViewUpAndBack ()
+	{
+		var view = new IbFrRippleView (Application.Context, null, 0);
+		view.SetZooming (new Java.Lang.Boolean (true));
+		view.ZoomScale = 1.5f;
+		view.ZoomDuration = 40;
+		var scales = Array.FindAll (Ripple (view, false).Split ('\n'), l => l.StartsWith ("scale"));
+		Assert.Equal (new [] { "1.250", "1.500", "1.250", "1.000", "1.000" }, Array.ConvertAll (scales, s => s.Substring (6, 5)));
+	}
+
+	[Fact]
+	public void AJavaExceptionComesBackNamed ()
+	{
+		var view = new IbFrRippleView (Application.Context);
+		view.FrameRate = 0;
+		var e = Assert.ThrowsAny<Exception> (() => view.A (MotionEvent.Obtain (0, 0, 0, 1, 1, 0)));
+		Assert.Contains ("java.lang.ArithmeticException", e.Message);
 	}
 }

@@ -3,8 +3,10 @@
 using System;
 using System.IO;
 using Android.App;
+using Android.Views;
 using Com.Dravavex.Featuresrequest;
 using Com.Dravavex.Featuresrequest.Cache;
+using Com.Dravavex.Featuresrequest.UI.Custom;
 using Com.Dravavex.Library;
 
 var context = Application.Context;
@@ -46,3 +48,20 @@ FeatureRequests.Show ();
 plugin.Start (context);
 Console.WriteLine ($"started again: CompletedFeaturesCount = {FeatureRequestCacheManager.CompletedFeaturesCount}, HasNextPage = {FeatureRequestCacheManager.HasNextPage}");
 
+var view = new IbFrRippleView (context, null, 0);
+view.Layout (0, 0, 240, 80);
+view.FrameRate = 25;
+view.RippleDuration = 150;
+view.RippleColor = unchecked ((int) 0xFF2196F3);
+view.RippleAlpha = 120;
+view.RipplePadding = 6;
+view.ZoomDuration = 75;
+view.ZoomScale = 1.1f;
+Console.WriteLine ($"ripple view 240 x 80: FrameRate {view.FrameRate}, RippleDuration {view.RippleDuration}, RippleColor #{view.RippleColor:X8}, RippleAlpha {view.RippleAlpha}, RipplePadding {view.RipplePadding}, ZoomDuration {view.ZoomDuration}, ZoomScale {view.ZoomScale}");
+Console.WriteLine ("touched at (40, 20):");
+view.A (MotionEvent.Obtain (0, 0, 0, 40, 20, 0));
+view.SetCentered (new Java.Lang.Boolean (true));
+view.SetZooming (new Java.Lang.Boolean (true));
+Console.WriteLine ("centred and zooming, touched at (40, 20):");
+view.A (MotionEvent.Obtain (0, 0, 0, 40, 20, 0));
+Console.WriteLine ($"made with one and two arguments too: FrameRate {new IbFrRippleView (context).FrameRate}, RippleDuration {new IbFrRippleView (context, null).RippleDuration}");
