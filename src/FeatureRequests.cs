@@ -39,7 +39,7 @@ namespace Com.Dravavex.Featuresrequest {
 		
 			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", (Com.Dravavex.Featuresrequest.FeatureRequests) this, null);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 		[global::Android.Runtime.Register ("setEmailFieldRequired", "(Z[I)V", "")]

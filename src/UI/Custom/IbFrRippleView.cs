@@ -260,8 +260,8 @@ namespace Com.Dravavex.Featuresrequest.UI.Custom {
 		static void n_SetCentered_Ljava_lang_Boolean_ (IntPtr jnienv, IntPtr native__this, IntPtr native_isCentered)
 		{
 			global::Com.Dravavex.Featuresrequest.UI.Custom.IbFrRippleView __this = global::Java.Lang.Object.GetObject<global::Com.Dravavex.Featuresrequest.UI.Custom.IbFrRippleView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Boolean p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_isCentered, JniHandleOwnership.DoNotTransfer);
-			__this.SetCentered (p0);
+			global::Java.Lang.Boolean isCentered = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_isCentered, JniHandleOwnership.DoNotTransfer);
+			__this.SetCentered (isCentered);
 		}
 #pragma warning restore 0169
 
@@ -277,8 +277,8 @@ namespace Com.Dravavex.Featuresrequest.UI.Custom {
 		static void n_SetZooming_Ljava_lang_Boolean_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hasToZoom)
 		{
 			global::Com.Dravavex.Featuresrequest.UI.Custom.IbFrRippleView __this = global::Java.Lang.Object.GetObject<global::Com.Dravavex.Featuresrequest.UI.Custom.IbFrRippleView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Boolean p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_hasToZoom, JniHandleOwnership.DoNotTransfer);
-			__this.SetZooming (p0);
+			global::Java.Lang.Boolean hasToZoom = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_hasToZoom, JniHandleOwnership.DoNotTransfer);
+			__this.SetZooming (hasToZoom);
 		}
 #pragma warning restore 0169
 
